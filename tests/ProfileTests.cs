@@ -22,10 +22,11 @@ namespace Tests
         [Fact]
         public void DeleteProfile_RemovesWhatIsStoredUnderIt()
         {
+            string path = "TestGone\\" + ManagerClass.Key_Fext;
             ProfileManager.PutProfile("TestGone");
-            ManagerClass._Write_Reg(ManagerClass.Str_Document, ".doc", ManagerClass.Reg_Key_Profile, "TestGone\\" + ManagerClass.Key_Fext);
+            ManagerClass._Write_Reg(ManagerClass.Str_Document, ".doc", ManagerClass.Reg_Key_Profile, path);
             Assert.True(ProfileManager.DeleteProfile("TestGone"));
-            Assert.Equal(string.Empty, ManagerClass._Read_Reg(ManagerClass.Str_Document, ManagerClass.Reg_Key_Profile, "TestGone\\" + ManagerClass.Key_Fext));
+            Assert.Equal(string.Empty, ManagerClass._Read_Reg(ManagerClass.Str_Document, ManagerClass.Reg_Key_Profile, path));
             Assert.DoesNotContain("TestGone", ProfileManager.GetProfilesName(), StringComparer.OrdinalIgnoreCase);
             Assert.False(ProfileManager.DeleteProfile("TestGone"));
         }
