@@ -13,8 +13,7 @@ namespace ProfileFunctions
 		{
 			try
 			{
-                RegistryKey MainKey = null;
-                MainKey = Registry.CurrentUser.CreateSubKey(
+                RegistryKey MainKey = Registry.CurrentUser.CreateSubKey(
                         "Software\\" + RegManager.ManagerClass.Reg_Key_Profile + ProfileName);
                 MainKey.Close();
 				return true;
@@ -51,13 +50,10 @@ namespace ProfileFunctions
 		{
 			try
 			{
-				string[] Names;
-                RegistryKey MainKey = null;
-                MainKey = Registry.CurrentUser.OpenSubKey(
+                RegistryKey MainKey = Registry.CurrentUser.OpenSubKey(
                        "Software\\" + RegManager.ManagerClass.Reg_Key_Profile,
                         true);
-				Names = MainKey.GetSubKeyNames();
-				return Names;
+				return MainKey.GetSubKeyNames();
 			}
 			catch (Exception)
 			{
@@ -76,8 +72,7 @@ namespace ProfileFunctions
 		{
 			try
 			{
-                RegistryKey MainKey = null;
-                MainKey = Registry.CurrentUser.CreateSubKey(
+                RegistryKey MainKey = Registry.CurrentUser.CreateSubKey(
                    "Software\\" + RegManager.ManagerClass.Reg_Key_Profile);
 				MainKey.SetValue(RegManager.ManagerClass.Str_ActiveProfile, value);
                 MainKey.Close();
@@ -97,8 +92,7 @@ namespace ProfileFunctions
 		{
 			try
 			{
-                RegistryKey MainKey = null;
-                MainKey = Registry.CurrentUser.OpenSubKey(
+                RegistryKey MainKey = Registry.CurrentUser.OpenSubKey(
                    "Software\\" + RegManager.ManagerClass.Reg_Key_Profile,
                    true);
 				return MainKey.GetValue(

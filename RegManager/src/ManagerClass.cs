@@ -21,8 +21,7 @@ namespace RegManager
         {
             try
             {
-                RegistryKey myKey = null;
-                myKey = Registry.CurrentUser.CreateSubKey(@"Software\" + RegKey + path);
+                RegistryKey myKey = Registry.CurrentUser.CreateSubKey(@"Software\" + RegKey + path);
                 myKey.SetValue(key, value);
                 myKey.Close();
                 return true;
@@ -37,8 +36,7 @@ namespace RegManager
         {
             try
             {
-                RegistryKey myKey = null;
-                myKey = Registry.CurrentUser.OpenSubKey(@"Software\" + RegKey + path, true);
+                RegistryKey myKey = Registry.CurrentUser.OpenSubKey(@"Software\" + RegKey + path, true);
                 return myKey.GetValue(key, string.Empty).ToString();
             }
             catch
